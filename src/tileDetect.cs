@@ -7,23 +7,23 @@ namespace tileDetect{
 		}
 		public List<int> detectTile (object tile, int pos2, object thisGrid, List<int> tilelist){ //returns de main position of the tile, object
 
-			Boo.Lang.List tmp = thisGrid as Boo.Lang.List;
+			Boo.Lang.List grid = thisGrid as Boo.Lang.List;
 
-			for (int pos = 0; pos < tmp.Count; pos++){ // For default tile position (pos1)
+			for (int pos = 0; pos < grid.Count; pos++){ // For default tile position (pos1)
 				bool islist=false;
 
-				if (tmp[pos] is Boo.Lang.List){ // if thisGrid[pos] is a List (pos1)
+				if (grid[pos] is Boo.Lang.List){ // if thisGrid[pos] is a List (pos1)
 					islist=true;
 				}				
 				
 				if (islist){ // if thisGrid[pos] is again a List (pos2)
 					// This index becomes the row, and matches go into the same shared list.
-					detectTile (tile,pos, tmp[pos], tilelist);
+					detectTile (tile,pos, grid[pos], tilelist);
 				}
 
 				// Both sides are object, so == compares references: only that very tile instance
 				// matches.
-				if (tmp[pos]==tile && islist==false){ // if tmp[pos] is the corresponding tile
+				if (grid[pos]==tile && islist==false){ // if grid[pos] is the corresponding tile
 					
 					// Each match adds row then column, so results come in flat pairs.
 					tilelist.Add(pos2);
